@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace ModMenu
+{
+    public class ModMenuBase : MonoBehaviour
+    {
+    }
+}
