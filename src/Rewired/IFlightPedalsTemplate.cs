@@ -3,7 +3,7 @@ using UnityEngine.Serialization;
 
 namespace Rewired {
     /// <summary>
-    /// Flight Ruppers Controller template interface.
+    /// Flight Pedals Controller template interface.
     /// This controller is a dual flight pedal controller that has a third slider to control a third axis or throttle.
     /// </summary>
     public interface IFlightPedalsTemplate : IControllerTemplate {
